@@ -25,8 +25,9 @@ namespace Lanvania.Common.Tests
         [InlineData(typeof(WordType), "Adjective Adverb Misc Noun Verb None")]
         public void MembersKeepTheirStoredNumbers(Type type, string names)
         {
-            Assert.Equal(names.Split(' '), Enum.GetNames(type));
-            Assert.Equal(Enumerable.Range(0, names.Split(' ').Length), Enum.GetValuesAsUnderlyingType(type).Cast<int>());
+            var expected = names.Split(' ');
+            Assert.Equal(expected, Enum.GetNames(type));
+            Assert.Equal(Enumerable.Range(0, expected.Length), Enum.GetValuesAsUnderlyingType(type).Cast<int>());
         }
 
         [Fact]
