@@ -10,8 +10,8 @@ namespace Lanvania.Common.Tasks
     public enum TaskContinuationOptions
     {
         /// <summary>
-        /// Hex 0x80000 equals decimal 524288, a single set bit usable as a flag.
+        /// The framework's ExecuteSynchronously bit (0x80000), a single set bit usable as a flag.
         /// </summary>
-        ExecuteSynchronously = 0x80000 // 524288
+        ExecuteSynchronously = (int)System.Threading.Tasks.TaskContinuationOptions.ExecuteSynchronously
     }
 }
